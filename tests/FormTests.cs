@@ -1,0 +1,90 @@
+using System;
+using System.Diagnostics;
+using System.Reflection;
+using System.Threading;
+using System.Windows.Forms;
+using Xunit;
+
+[assembly: CollectionBehavior(DisableTestParallelization = true)]
+
+namespace er.Tests
+{
+    public class FormTests
+    {
+        static T Find<T>(Form form, string name) where T : Control
+        {
+            return (T)form.Controls.Find(name, true)[0];
+        }
+
+        static void Click(Form form, params string[] buttons)
+        {
+            foreach (string name in buttons)
+                Find<Button>(form, name).PerformClick();
+        }
+
+        // Pumps the form's messages, and so its timers, until done holds or seconds pass.
+        static void PumpUntil(Func<bool> done, int seconds)
+        {
+            var clock = Stopwatch.StartNew();
+            while (!done() && clock.Elapsed.TotalSeconds < seconds)
+            {
+                Application.DoEvents();
+                Thread.Sleep(10);
+            }
+        }
+
+        [Fact]
+        public void RightPinIsAccepted()
+        {
+            using (var form = new Form2())
+            {
+                form.Show();
+                Click(form, "Button8", "Button3", "Button7", "Button6", "Button12");
+                Assert.Equal("Pin Number Accepted", Find<TextBox>(form, "TextBox1").Text);
+            }
+        }
+
+        [Fact]
+        public void WrongPinIsRefusedThenClearedAfterThreeTicks()
+        {
+            using (var form = new Form2())
+            {
+                form.Show();
+                var entry = Find<TextBox>(form, "TextBox1");
+                Click(form, "Button2", "Button3", "Button12");
+                Assert.Equal("Incorrect Pin", entry.Text);
+                var clock = Stopwatch.StartNew();
+                PumpUntil(() => entry.Text == "", 6);
+                Assert.Equal("", entry.Text);
+                Assert.InRange(clock.Elapsed.TotalSeconds, 2.5, 6);
+            }
+        }
+
+        [Fact]
+        public void Label4ClickShowsAll845()
+        {
+            using (var form = new Form2())
+            {
+                form.Show();
+                var label = Find<Label>(form, "Label4");
+                typeof(Control).GetMethod("OnClick", BindingFlags.NonPublic | BindingFlags.Instance)
+                    .Invoke(label, new object[] { EventArgs.Empty });
+                Assert.Equal("All845", Find<Label>(form, "Label6").Text);
+            }
+        }
+
+        [Fact]
+        public void MarqueeBringsTheTitleIn()
+        {
+            using (var form = new Form2())
+            {
+                form.Show();
+                var marquee = Find<TextBox>(form, "text2");
+                PumpUntil(() => marquee.Text == "A", 5);
+                Assert.Equal("A", marquee.Text);
+                PumpUntil(() => marquee.Text == "Entry to Tower A", 5);
+                Assert.Equal("Entry to Tower A", marquee.Text);
+            }
+        }
+    }
+}
