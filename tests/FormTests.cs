@@ -80,8 +80,7 @@ namespace er.Tests
             {
                 form.Show();
                 var marquee = Find<TextBox>(form, "text2");
-                PumpUntil(() => marquee.Text == "A", 5);
-                Assert.Equal("A", marquee.Text);
+                Assert.Equal("", marquee.Text);
                 PumpUntil(() => marquee.Text == "Entry to Tower A", 5);
                 Assert.Equal("Entry to Tower A", marquee.Text);
             }
