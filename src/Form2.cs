@@ -640,9 +640,9 @@ namespace er
         }
         
         [System.STAThreadAttribute()]
-        public static void Main()
+        public static void Main(string[] args)
         {
-            Application.Run(new Form2());
+            Application.Run((args.Length > 0 ? args[0] : null) switch { "Form1" => new Form1(), "Form3" => new Form3(), _ => new Form2() });
         }
         
         public Form2()

@@ -85,5 +85,77 @@ namespace er.Tests
                 Assert.Equal("Entry to Tower A", marquee.Text);
             }
         }
+            [Theory]
+        [InlineData("Form1", typeof(Form1))]
+        [InlineData("Form3", typeof(Form3))]
+        [InlineData(null, typeof(Form2))]
+        public void MainRunsTheFormThatItsArgumentNames(string argument, Type expected)
+        {
+            Type started = null;
+            EventHandler close = (sender, e) =>
+            {
+                Form form = Application.OpenForms[0];
+                started = form.GetType();
+                form.Close();
+            };
+            Application.Idle += close;
+            try
+            {
+                Form2.Main(argument == null ? new string[0] : new[] { argument });
+            }
+            finally
+            {
+                Application.Idle -= close;
+            }
+            Assert.Equal(expected, started);
+        }
+
+        [Fact]
+        public void Form1KeypadTypesDigitsClearBeepsAndCloseEnds()
+        {
+            using (var form = new Form1())
+            {
+                form.Show();
+                Click(form, "Button9", "Button4", "Button10", "Button6");
+                Assert.Equal("7604", Find<Label>(form, "Label1").Text);
+
+                var output = new System.IO.StringWriter();
+                var standardOutput = Console.Out;
+                Console.SetOut(output);
+                try
+                {
+                    Click(form, "Button11");
+                }
+                finally
+                {
+                    Console.SetOut(standardOutput);
+                }
+                Assert.Equal("\a", output.ToString());
+
+                Click(form, "Button12");
+                Assert.False(form.Visible);
+            }
+        }
+
+        [Fact]
+        public void Form3CountsUpAndWrapsAtHalfTheBoxWidth()
+        {
+            using (var form = new Form3())
+            {
+                form.Show();
+                var box = Find<TextBox>(form, "txtScroll");
+                Assert.Equal("Robin", box.Text);
+                PumpUntil(() => box.Text != "Robin", 5);
+                string first = box.Text;
+                PumpUntil(() => box.Text != first, 5);
+                Assert.Equal((int.Parse(first) + 1).ToString(), box.Text);
+
+                string last = (box.Width / 2 - 1).ToString();
+                PumpUntil(() => box.Text == last, box.Width);
+                Assert.Equal(last, box.Text);
+                PumpUntil(() => box.Text != last, 5);
+                Assert.Equal("0", box.Text);
+            }
+        }
     }
 }

@@ -3,6 +3,7 @@ using System.ComponentModel;
 using System.Drawing;
 using System.Runtime.CompilerServices;
 using System.Windows.Forms;
+using Microsoft.VisualBasic;
 using Microsoft.VisualBasic.CompilerServices;
 
 namespace er
@@ -88,8 +89,8 @@ namespace er
 		private void timScroll2_Tick(object sender, EventArgs e)
 		{
 
-			txtScroll.Text = Conversions.ToString(Conversions.ToDouble(txtScroll.Text) + 1);
-			if (Conversions.ToDouble(txtScroll.Text) == txtScroll.Width - Conversions.ToDouble(txtScroll.Text))
+			txtScroll.Text = Conversions.ToString(Conversion.Val(txtScroll.Text) + 1);
+			if (Conversion.Val(txtScroll.Text) == txtScroll.Width - Conversion.Val(txtScroll.Text))
 				txtScroll.Text = Conversions.ToString(0);
 		}
 

@@ -4,6 +4,8 @@
 // has no net48 build. This library carries only the members that er calls, each doing the
 // real work. Interaction.Beep stands in for the PC speaker: it writes the bell character.
 using System;
+using System.Globalization;
+using System.Text.RegularExpressions;
 
 namespace Microsoft.VisualBasic
 {
@@ -24,6 +26,16 @@ namespace Microsoft.VisualBasic
         public static string Trim(string str)
         {
             return str.Trim(' ');
+        }
+    }
+
+    public static class Conversion
+    {
+        // The number at the start of the string, with '.' as decimal point; 0 where there is none.
+        public static double Val(string InputStr)
+        {
+            Match number = Regex.Match(InputStr, @"^\s*[+-]?(\d+\.?\d*|\.\d+)([eE][+-]?\d+)?");
+            return number.Success ? double.Parse(number.Value, CultureInfo.InvariantCulture) : 0;
         }
     }
 
@@ -48,11 +60,6 @@ namespace Microsoft.VisualBasic.CompilerServices
         public static string ToString(char Value)
         {
             return Value.ToString();
-        }
-
-        public static double ToDouble(string Value)
-        {
-            return double.Parse(Value);
         }
     }
 }
