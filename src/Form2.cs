@@ -1082,6 +1082,8 @@ namespace er
 
         private void Button11_Click(System.Object sender, System.EventArgs e)
         {
+            TextBox1.PasswordChar = '*';
+            TextBox1.Text = "";
         }
 
         private void Label4_Click(object sender, EventArgs e)
@@ -1108,6 +1110,7 @@ namespace er
                 elapsedMs = 0;
                 this.Timer1.Stop();
                 this.TextBox1.Visible = true;
+                TextBox1.PasswordChar = '*';
                 TextBox1.Text = "";
             }
         }
@@ -1177,6 +1180,7 @@ namespace er
                 {
                     iTick = -1;
                     blnReverse = false;
+                    text2.Clear();
 
                 }
             }

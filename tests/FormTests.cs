@@ -57,6 +57,23 @@ namespace er.Tests
                 PumpUntil(() => entry.Text == "", 6);
                 Assert.Equal("", entry.Text);
                 Assert.InRange(clock.Elapsed.TotalSeconds, 2.5, 6);
+                Click(form, "Button8");
+                Assert.Equal('*', entry.PasswordChar);
+            }
+        }
+
+        [Fact]
+        public void ClearEmptiesTheEntryAndMasksItAgain()
+        {
+            using (var form = new Form2())
+            {
+                form.Show();
+                var entry = Find<TextBox>(form, "TextBox1");
+                Click(form, "Button2", "Button3", "Button12", "Button11");
+                Assert.Equal("", entry.Text);
+                Click(form, "Button4");
+                Assert.Equal("3", entry.Text);
+                Assert.Equal('*', entry.PasswordChar);
             }
         }
 
@@ -82,6 +99,9 @@ namespace er.Tests
                 var marquee = Find<TextBox>(form, "text2");
                 Assert.Equal("", marquee.Text);
                 PumpUntil(() => marquee.Text == "Entry to Tower A", 5);
+                Assert.Equal("Entry to Tower A", marquee.Text);
+                PumpUntil(() => marquee.Text != "Entry to Tower A", 5);
+                PumpUntil(() => marquee.Text == "Entry to Tower A", 15);
                 Assert.Equal("Entry to Tower A", marquee.Text);
             }
         }
