@@ -91,7 +91,7 @@ namespace er.Tests
         }
 
         [Fact]
-        public void MarqueeBringsTheTitleIn()
+        public void MarqueeBringsTheTitleInOnEachPass()
         {
             using (var form = new Form2())
             {
@@ -105,7 +105,8 @@ namespace er.Tests
                 Assert.Equal("Entry to Tower A", marquee.Text);
             }
         }
-            [Theory]
+
+        [Theory]
         [InlineData("Form1", typeof(Form1))]
         [InlineData("Form3", typeof(Form3))]
         [InlineData(null, typeof(Form2))]
