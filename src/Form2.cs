@@ -1117,7 +1117,7 @@ namespace er
 
         private void Button12_Click(System.Object sender, System.EventArgs e)
         {
-            if (Strings.StrComp(this.TextBox1.Text, "7265", CompareMethod.Binary) == 0)
+            if (Strings.StrComp(this.TextBox1.Text, System.Configuration.ConfigurationManager.AppSettings["Pin"], CompareMethod.Binary) == 0)
             {
                 TextBox1.PasswordChar = '\0';
                 TextBox1.Text = "Pin Number Accepted";

@@ -1,5 +1,6 @@
 using System;
 using System.Diagnostics;
+using System.IO;
 using System.Reflection;
 using System.Threading;
 using System.Windows.Forms;
@@ -41,6 +42,40 @@ namespace er.Tests
                 form.Show();
                 Click(form, "Button8", "Button3", "Button7", "Button6", "Button12");
                 Assert.Equal("Pin Number Accepted", Find<TextBox>(form, "TextBox1").Text);
+            }
+        }
+
+        [Fact]
+        public void ThePinComesFromThePinSetting()
+        {
+            string config = Path.GetTempFileName();
+            File.WriteAllText(config, "<configuration><appSettings><add key=\"Pin\" value=\"1357\" /></appSettings></configuration>");
+            var setup = new AppDomainSetup { ApplicationBase = AppDomain.CurrentDomain.BaseDirectory, ConfigurationFile = config };
+            AppDomain domain = AppDomain.CreateDomain("Pin", null, setup);
+            try
+            {
+                domain.DoCallBack(EnterTwoPins);
+                Assert.Equal("Pin Number Accepted", domain.GetData("1357"));
+                Assert.Equal("Incorrect Pin", domain.GetData("7265"));
+            }
+            finally
+            {
+                AppDomain.Unload(domain);
+                File.Delete(config);
+            }
+        }
+
+        // Runs in the domain that ThePinComesFromThePinSetting sets up with its own config file.
+        static void EnterTwoPins()
+        {
+            using (var form = new Form2())
+            {
+                form.Show();
+                var entry = Find<TextBox>(form, "TextBox1");
+                Click(form, "Button2", "Button4", "Button6", "Button8", "Button12");
+                AppDomain.CurrentDomain.SetData("1357", entry.Text);
+                Click(form, "Button11", "Button8", "Button3", "Button7", "Button6", "Button12");
+                AppDomain.CurrentDomain.SetData("7265", entry.Text);
             }
         }
 
