@@ -1,4 +1,5 @@
 using System;
+using System.Collections.Generic;
 using System.Diagnostics;
 using System.IO;
 using System.Reflection;
@@ -133,11 +134,10 @@ namespace er.Tests
                 form.Show();
                 var marquee = Find<TextBox>(form, "text2");
                 Assert.Equal("", marquee.Text);
-                PumpUntil(() => marquee.Text == "Entry to Tower A", 5);
-                Assert.Equal("Entry to Tower A", marquee.Text);
-                PumpUntil(() => marquee.Text != "Entry to Tower A", 5);
-                PumpUntil(() => marquee.Text == "Entry to Tower A", 15);
-                Assert.Equal("Entry to Tower A", marquee.Text);
+                int passes = 0;
+                marquee.TextChanged += (sender, e) => passes += marquee.Text == "Entry to Tower A" ? 1 : 0;
+                PumpUntil(() => passes == 2, 20);
+                Assert.Equal(2, passes);
             }
         }
 
@@ -201,16 +201,18 @@ namespace er.Tests
                 form.Show();
                 var box = Find<TextBox>(form, "txtScroll");
                 Assert.Equal("Robin", box.Text);
-                PumpUntil(() => box.Text != "Robin", 5);
-                string first = box.Text;
-                PumpUntil(() => box.Text != first, 5);
-                Assert.Equal((int.Parse(first) + 1).ToString(), box.Text);
+                var seen = new List<string>();
+                box.TextChanged += (sender, e) => seen.Add(box.Text);
+                int half = box.Width / 2;
+                PumpUntil(() => seen.Count > half + 1, box.Width);
 
-                string last = (box.Width / 2 - 1).ToString();
-                PumpUntil(() => box.Text == last, box.Width);
-                Assert.Equal(last, box.Text);
-                PumpUntil(() => box.Text != last, 5);
-                Assert.Equal("0", box.Text);
+                // Each tick adds one; the tick that reaches half the box's width sets 0.
+                var expected = new List<string>();
+                for (int count = 1; count <= half; count++)
+                    expected.Add(count.ToString());
+                expected.Add("0");
+                expected.Add("1");
+                Assert.Equal(expected, seen.GetRange(0, half + 2));
             }
         }
     }
