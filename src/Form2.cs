@@ -1025,9 +1025,8 @@ namespace er
 
         private object LabelPin(int num)
         {
-            object functionReturnValue = default(object);
             TextBox1.Text = TextBox1.Text + num;
-            return functionReturnValue;
+            return null;
         }
 
         private void Button2_Click(System.Object sender, System.EventArgs e)

@@ -18,9 +18,8 @@ namespace er
 
         private object putInLabel(int num)
         {
-            object putInLabelRet = default;
             Label1.Text = Label1.Text + num.ToString();
-            return putInLabelRet;
+            return null;
         }
 
         private void Form1_Load(object sender, EventArgs e)
