@@ -1098,7 +1098,7 @@ namespace er
 
         private void Timer1_Tick(System.Object sender, System.EventArgs e)
         {
-            elapsedMs += 1000;
+            elapsedMs += this.Timer1.Interval;
             if (elapsedMs != 3000)
             {
                 this.TextBox1.Visible = false;
